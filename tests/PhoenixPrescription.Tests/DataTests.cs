@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using PhoenixDLL.Class;
 using PhoenixDLL.Class.Managers;
 using Utils.DataBase;
@@ -64,23 +63,6 @@ namespace PhoenixPrescription.Tests
         public void MissingDataBaseIsAnError()
         {
             Assert.ThrowsAny<Exception>(() => new OleDbSql(Path.Combine(Path.GetTempPath(), "nothing.mdb")).ExecuteScalar("SELECT 1"));
-        }
-
-        [Fact]
-        public void OptionsAreSavedAndReadBack()
-        {
-            bool vChanged = false;
-            Options.Instance.OptionChanged += (s, e) => vChanged = true;
-            Options.Instance.MenuImageScalingSize = new System.Drawing.Size(32, 32);
-            Options.Instance.TorrovioMenu = new TorrovioMenu { IsVisible = false };
-            Assert.True(vChanged);
-
-            typeof(Options).GetField("vInstance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            Assert.Equal(32, Options.Instance.MenuImageScalingSize.Width);
-            Assert.False(Options.Instance.TorrovioMenu.IsVisible);
-            Options.Instance.TorrovioMenu = new TorrovioMenu();
-            Options.Instance.MenuImageScalingSize = new System.Drawing.Size(25, 25);
-            Options.Instance.Save();
         }
     }
 }

@@ -41,7 +41,7 @@ namespace PhoenixPrescription.Tests
         }
 
         [Fact]
-        public void MutuelleIsAddedRenamedAndDeletedThroughItsForms()
+        public void MutuelleIsAddedFromItsSeekerAndDeletedReadOnly()
         {
             Helper.NewDataBase();
             Helper.Answer<fr_MutuelleSeeker>(f => f.btn_AddReputation.PerformClick());
@@ -59,18 +59,8 @@ namespace PhoenixPrescription.Tests
             Assert.Equal("Harmonie", vSeeker.SelectedItem.Name);
             Assert.Equal("Erreur", vRefusal);
 
-
-            fr_MutuelleManager vForm = new fr_MutuelleManager { Manager = vSeeker.SelectedItem, Use = Use.Modification };
-            Helper.Answer<fr_MutuelleManager>(f =>
-            {
-                Helper.Get<TextBox>(f, "tb_Name").Text = "MGEN";
-                Helper.Click(f, "btn_OK");
-            });
-            Assert.Equal(DialogResult.OK, vForm.ShowDialog());
-            Assert.Equal("MGEN", MutuelleManager.GetList("").Single().Name);
-
             bool vReadOnly = false;
-            vForm = new fr_MutuelleManager { Manager = vSeeker.SelectedItem, Use = Use.Suppression };
+            fr_MutuelleManager vForm = new fr_MutuelleManager { Manager = vSeeker.SelectedItem, Use = Use.Suppression };
             Helper.Answer<fr_MutuelleManager>(f =>
             {
                 vReadOnly = Helper.Get<TextBox>(f, "tb_Name").ReadOnly;

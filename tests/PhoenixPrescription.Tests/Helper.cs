@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PhoenixDLL.Class;
+using PhoenixDLL.GUI.Managers;
 using Utils.DataBase;
 using Xunit;
 
@@ -31,9 +33,8 @@ namespace PhoenixPrescription.Tests
             Timer vTimer = new Timer { Interval = 50 };
             vTimer.Tick += (s, e) =>
             {
-                if (vAnswers.Count == 0 || Application.OpenForms.Count == 0) return;
-                Form vForm = Application.OpenForms[Application.OpenForms.Count - 1];
-                if (!vForm.Visible || !vAnswers.Peek().Key.IsInstanceOfType(vForm) || vForm == vLast) return;
+                Form vForm = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (vAnswers.Count == 0 || vForm == null || !vAnswers.Peek().Key.IsInstanceOfType(vForm) || vForm == vLast) return;
                 vTimer.Dispose();
                 vLast = vForm;
                 vAnswers.Dequeue().Value(vForm);
@@ -56,6 +57,47 @@ namespace PhoenixPrescription.Tests
             object vItem = Get<object>(_Form, _Name);
             if (vItem is Button) ((Button)vItem).PerformClick();
             else ((ToolStripItem)vItem).PerformClick();
+        }
+
+        // Chooses the first item that the next seeker of type T lists, for _Search when given.
+        public static void Choose<T>(string _Search = "") where T : Form
+        {
+            Answer<T>(f =>
+            {
+                Get<TextBox>(f, "tb_Search").Text = _Search;
+                Get<ListBox>(f, "lb_Items").SelectedIndex = 0;
+                Click(f, "btn_OK");
+            });
+        }
+
+        // Fills the next manager form that opens with _Name and what _Fill sets, then clicks OK.
+        public static void Fill(string _Name, Action<Form> _Fill = null)
+        {
+            Answer<fr_BaseManager>(f =>
+            {
+                Get<TextBox>(f, "tb_Name").Text = _Name;
+                if (_Fill != null) _Fill(f);
+                Click(f, "btn_OK");
+            });
+        }
+
+        // A management job of fr_Main: adds "Alpha", renames it "Beta", then deletes it where _Delete is given.
+        public static void AddModifyDelete<TSeeker>(Form _Main, string _Add, string _Modify, string _Delete, Func<IEnumerable<string>> _Names, Action<Form> _Fill = null) where TSeeker : Form
+        {
+            Fill("Alpha", _Fill);
+            Click(_Main, _Add);
+            Assert.Equal(new[] { "Alpha" }, _Names());
+
+            Choose<TSeeker>("Alpha");
+            Fill("Beta");
+            Click(_Main, _Modify);
+            Assert.Equal(new[] { "Beta" }, _Names());
+            if (_Delete == null) return;
+
+            Choose<TSeeker>("Beta");
+            Answer<fr_BaseManager>(f => Click(f, "btn_OK"));
+            Click(_Main, _Delete);
+            Assert.Empty(_Names());
         }
 
         static Queue<KeyValuePair<Type, Action<Form>>> vAnswers = new Queue<KeyValuePair<Type, Action<Form>>>();

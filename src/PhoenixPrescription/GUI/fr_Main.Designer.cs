@@ -99,6 +99,14 @@ namespace PhoenixPrescription.GUI
             this.tsmi_AddDrug = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmi_ModifyDrug = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmi_DelDrug = new System.Windows.Forms.ToolStripMenuItem();
+            this.tssb_Mutuelle = new System.Windows.Forms.ToolStripSplitButton();
+            this.tsmi_AddMutuelle = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmi_ModMutuelle = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmi_DelMutuelle = new System.Windows.Forms.ToolStripMenuItem();
+            this.tssb_Reputation = new System.Windows.Forms.ToolStripSplitButton();
+            this.tsmi_AddReput = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmi_ModReput = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmi_DelReput = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.tsb_BeforePrint = new System.Windows.Forms.ToolStripButton();
             this.tsb_History = new System.Windows.Forms.ToolStripButton();
@@ -248,6 +256,7 @@ namespace PhoenixPrescription.GUI
             this.tsMenu_ModifyDrug.Name = "tsMenu_ModifyDrug";
             this.tsMenu_ModifyDrug.Size = new System.Drawing.Size(267, 22);
             this.tsMenu_ModifyDrug.Text = "&Modification d\'un médicament...";
+            this.tsMenu_ModifyDrug.Click += new System.EventHandler(this.MenuClick_ModDrug);
             // 
             // tsMenu_DelDrug
             // 
@@ -646,6 +655,8 @@ namespace PhoenixPrescription.GUI
             this.tssb_Patient,
             this.tssb_DrugType,
             this.tssb_Drugs,
+            this.tssb_Mutuelle,
+            this.tssb_Reputation,
             this.toolStripSeparator6,
             this.tsb_BeforePrint,
             this.tsb_History});
@@ -800,6 +811,76 @@ namespace PhoenixPrescription.GUI
             this.tsmi_DelDrug.Text = "Supprimer un médicament...";
             this.tsmi_DelDrug.Click += new System.EventHandler(this.MenuClick_DelDrug);
             // 
+            // tssb_Mutuelle
+            // 
+            this.tssb_Mutuelle.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tssb_Mutuelle.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmi_AddMutuelle,
+            this.tsmi_ModMutuelle,
+            this.tsmi_DelMutuelle});
+            this.tssb_Mutuelle.Image = ((System.Drawing.Image)(resources.GetObject("tssb_Mutuelle.Image")));
+            this.tssb_Mutuelle.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tssb_Mutuelle.Name = "tssb_Mutuelle";
+            this.tssb_Mutuelle.Size = new System.Drawing.Size(41, 29);
+            this.tssb_Mutuelle.Text = "Gestion des mutuelles";
+            this.tssb_Mutuelle.ButtonClick += new System.EventHandler(this.Click_ToolStripSplitButton);
+            // 
+            // tsmi_AddMutuelle
+            // 
+            this.tsmi_AddMutuelle.Name = "tsmi_AddMutuelle";
+            this.tsmi_AddMutuelle.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_AddMutuelle.Text = "Ajouter une mutuelle...";
+            this.tsmi_AddMutuelle.Click += new System.EventHandler(this.MenuClick_AddMutuelle);
+            // 
+            // tsmi_ModMutuelle
+            // 
+            this.tsmi_ModMutuelle.Name = "tsmi_ModMutuelle";
+            this.tsmi_ModMutuelle.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_ModMutuelle.Text = "Modifier une mutuelle...";
+            this.tsmi_ModMutuelle.Click += new System.EventHandler(this.MenuClick_ModMutuelle);
+            // 
+            // tsmi_DelMutuelle
+            // 
+            this.tsmi_DelMutuelle.Name = "tsmi_DelMutuelle";
+            this.tsmi_DelMutuelle.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_DelMutuelle.Text = "Supprimer une mutuelle...";
+            this.tsmi_DelMutuelle.Click += new System.EventHandler(this.MenuClick_DelMutuelle);
+            // 
+            // tssb_Reputation
+            // 
+            this.tssb_Reputation.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tssb_Reputation.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmi_AddReput,
+            this.tsmi_ModReput,
+            this.tsmi_DelReput});
+            this.tssb_Reputation.Image = ((System.Drawing.Image)(resources.GetObject("tssb_Reputation.Image")));
+            this.tssb_Reputation.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tssb_Reputation.Name = "tssb_Reputation";
+            this.tssb_Reputation.Size = new System.Drawing.Size(41, 29);
+            this.tssb_Reputation.Text = "Gestion des réputations";
+            this.tssb_Reputation.ButtonClick += new System.EventHandler(this.Click_ToolStripSplitButton);
+            // 
+            // tsmi_AddReput
+            // 
+            this.tsmi_AddReput.Name = "tsmi_AddReput";
+            this.tsmi_AddReput.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_AddReput.Text = "Ajouter une réputation...";
+            this.tsmi_AddReput.Click += new System.EventHandler(this.MenuClick_AddReput);
+            // 
+            // tsmi_ModReput
+            // 
+            this.tsmi_ModReput.Name = "tsmi_ModReput";
+            this.tsmi_ModReput.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_ModReput.Text = "Modifier une réputation...";
+            this.tsmi_ModReput.Click += new System.EventHandler(this.MenuClick_ModReput);
+            // 
+            // tsmi_DelReput
+            // 
+            this.tsmi_DelReput.Name = "tsmi_DelReput";
+            this.tsmi_DelReput.Size = new System.Drawing.Size(209, 22);
+            this.tsmi_DelReput.Text = "Supprimer une réputation...";
+            this.tsmi_DelReput.Click += new System.EventHandler(this.MenuClick_DelReput);
+            // 
             // toolStripSeparator6
             // 
             this.toolStripSeparator6.Name = "toolStripSeparator6";
@@ -943,5 +1024,13 @@ namespace PhoenixPrescription.GUI
         private System.Windows.Forms.ToolStripMenuItem tsMenu_AddDrugType;
         private System.Windows.Forms.ToolStripMenuItem tsMenu_ModDrugType;
         private System.Windows.Forms.ToolStripMenuItem tsMenu_DelDrug;
+        private System.Windows.Forms.ToolStripSplitButton tssb_Mutuelle;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_AddMutuelle;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_ModMutuelle;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_DelMutuelle;
+        private System.Windows.Forms.ToolStripSplitButton tssb_Reputation;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_AddReput;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_ModReput;
+        private System.Windows.Forms.ToolStripMenuItem tsmi_DelReput;
     }
 }

@@ -166,7 +166,7 @@ namespace PhoenixPrescription.GUI
             PhoenixDLL.GUI.Managers.fr_PrescriptionManager vPrescriptionManager = new PhoenixDLL.GUI.Managers.fr_PrescriptionManager();
             vPrescriptionManager.Manager = vManager;
             vPrescriptionManager.Use = PhoenixDLL.GUI.Managers.Use.Modification;
-            vPrescriptionManager.Text = "Modification d'une réputation";
+            vPrescriptionManager.Text = "Modification d'une prescription";
             vPrescriptionManager.Size = new Size(vPrescriptionManager.Size.Width, 250);
             vPrescriptionManager.ShowDialog();
         }
