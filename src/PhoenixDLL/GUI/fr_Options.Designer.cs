@@ -39,7 +39,8 @@ namespace PhoenixDLL.GUI
             this.tlp_Options.Controls.Add(this.btn_Browse, 2, 0);
             this.tlp_Options.Controls.Add(this.lbl_ImageSize, 0, 1);
             this.tlp_Options.Controls.Add(this.nud_ImageSize, 1, 1);
-            this.tlp_Options.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlp_Options.AutoSize = true;
+            this.tlp_Options.Dock = System.Windows.Forms.DockStyle.Top;
             this.tlp_Options.Name = "tlp_Options";
             // 
             // lbl_Path

@@ -31,7 +31,8 @@ namespace PhoenixDLL.GUI.Managers
             this.tlp_Fields.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlp_Fields.Controls.Add(this.lbl_Name, 0, 0);
             this.tlp_Fields.Controls.Add(this.tb_Name, 1, 0);
-            this.tlp_Fields.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlp_Fields.AutoSize = true;
+            this.tlp_Fields.Dock = System.Windows.Forms.DockStyle.Top;
             this.tlp_Fields.Name = "tlp_Fields";
             // 
             // lbl_Name

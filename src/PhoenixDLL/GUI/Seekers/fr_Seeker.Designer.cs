@@ -26,6 +26,7 @@ namespace PhoenixDLL.GUI.Seekers
             // 
             this.tb_Search.Dock = System.Windows.Forms.DockStyle.Top;
             this.tb_Search.Name = "tb_Search";
+            this.tb_Search.TabIndex = 0;
             this.tb_Search.TextChanged += new System.EventHandler(this.Event_SearchChanged);
             // 
             // lb_Items
@@ -33,6 +34,7 @@ namespace PhoenixDLL.GUI.Seekers
             this.lb_Items.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lb_Items.IntegralHeight = false;
             this.lb_Items.Name = "lb_Items";
+            this.lb_Items.TabIndex = 1;
             this.lb_Items.DoubleClick += new System.EventHandler(this.Click_OK);
             // 
             // flp_Buttons
