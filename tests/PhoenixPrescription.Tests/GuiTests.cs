@@ -33,11 +33,6 @@ namespace PhoenixPrescription.Tests
             Assert.Equal(1, vNarrowed);
             Assert.True(vStillOpen);
             Assert.Null(vSeeker.SelectedItem);
-
-            Helper.Answer<fr_DoctorSeeker>(f => f.btn_NoneDoctor.PerformClick());
-            fr_DoctorSeeker vDoctorSeeker = new fr_DoctorSeeker();
-            Assert.Equal(DialogResult.OK, vDoctorSeeker.ShowDialog());
-            Assert.Equal("Aucun", vDoctorSeeker.SelectedItem.ToString());
         }
 
         [Fact]

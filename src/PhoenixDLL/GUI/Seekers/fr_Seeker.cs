@@ -46,7 +46,7 @@ namespace PhoenixDLL.GUI.Seekers
             return new object[0];
         }
 
-        protected void RefreshList()
+        private void RefreshList()
         {
             lb_Items.Items.Clear();
             foreach (object vItem in Search(tb_Search.Text)) lb_Items.Items.Add(vItem);
