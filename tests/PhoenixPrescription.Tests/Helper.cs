@@ -15,9 +15,11 @@ namespace PhoenixPrescription.Tests
 {
     public static class Helper
     {
-        // A fresh database made from Phoenix.sql in a temporary file, set as the program's database.
+        // A fresh database made from Phoenix.sql in a temporary file, set as the program's database;
+        // answers a failed test left are dropped.
         public static OleDbSql NewDataBase()
         {
+            vAnswers.Clear();
             Options.Instance.Path = Path.GetTempFileName();
             OleDbSql vSql = new OleDbSql(Options.Instance.Path);
             foreach (string vCommand in File.ReadAllText("Phoenix.sql").Split(';'))

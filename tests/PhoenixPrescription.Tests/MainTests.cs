@@ -186,16 +186,19 @@ namespace PhoenixPrescription.Tests
         }
 
         [Fact]
-        public void OptionsChangeTheToolbarImageSize()
+        public void OptionsChangeTheDataBaseAndTheToolbarImageSize()
         {
+            string vPath = Options.Instance.Path + ".copy";
             Helper.Answer<fr_Options>(f =>
             {
+                Helper.Get<TextBox>(f, "tb_Path").Text = vPath;
                 Helper.Get<NumericUpDown>(f, "nud_ImageSize").Value = 32;
                 Helper.Click(f, "btn_OK");
             });
             Helper.Click(vMain, "tsMenu_Options");
 
             Assert.Equal(new Size(32, 32), Helper.Get<ToolStrip>(vMain, "ts_Managment").ImageScalingSize);
+            Assert.Equal(vPath, Options.Instance.Path);
             Options.Instance.MenuImageScalingSize = new Size(25, 25);
         }
 
