@@ -67,6 +67,13 @@ namespace PhoenixDLL.GUI.Managers
         {
             ((NameManager)vManager).Name = tb_Name.Text.Trim();
         }
+
+        // A button that shows an item chosen through a seeker and keeps it in its Tag.
+        protected void ShowChoice(Button _Button, BaseManager _Item)
+        {
+            _Button.Tag = _Item;
+            _Button.Text = _Item.ToString();
+        }
         #endregion
 
         #region Properties

@@ -22,8 +22,7 @@ namespace PhoenixDLL.GUI.Managers
             fr_DrugsTypeSeeker vSeeker = new fr_DrugsTypeSeeker();
             if (vSeeker.ShowDialog() != DialogResult.OK) return;
 
-            btn_DrugsType.Tag = vSeeker.SelectedItem;
-            btn_DrugsType.Text = vSeeker.SelectedItem.ToString();
+            ShowChoice(btn_DrugsType, vSeeker.SelectedItem);
         }
         #endregion
 
@@ -32,8 +31,7 @@ namespace PhoenixDLL.GUI.Managers
         protected override void ShowFields()
         {
             base.ShowFields();
-            btn_DrugsType.Tag = Manager.DrugsType;
-            btn_DrugsType.Text = Manager.DrugsType.ToString();
+            ShowChoice(btn_DrugsType, Manager.DrugsType);
         }
 
         protected override void ReadFields()

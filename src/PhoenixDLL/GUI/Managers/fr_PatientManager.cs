@@ -24,7 +24,7 @@ namespace PhoenixDLL.GUI.Managers
             fr_DoctorSeeker vSeeker = new fr_DoctorSeeker();
             if (vSeeker.ShowDialog() != DialogResult.OK) return;
 
-            ShowDoctor((Button)sender, vSeeker.SelectedItem);
+            ShowChoice((Button)sender, vSeeker.SelectedItem);
         }
         #endregion
 
@@ -39,8 +39,8 @@ namespace PhoenixDLL.GUI.Managers
             tb_Address.Text = Manager.Address;
             tb_ZipCode.Text = Manager.ZipCode;
             tb_City.Text = Manager.City;
-            ShowDoctor(btn_MedecinTraitant, Manager.MedecinTraitant);
-            ShowDoctor(btn_Homeopathe, Manager.Homeopathe);
+            ShowChoice(btn_MedecinTraitant, Manager.MedecinTraitant);
+            ShowChoice(btn_Homeopathe, Manager.Homeopathe);
         }
 
         protected override void ReadFields()
@@ -54,12 +54,6 @@ namespace PhoenixDLL.GUI.Managers
             Manager.City = tb_City.Text.Trim();
             Manager.MedecinTraitant = (DoctorManager)btn_MedecinTraitant.Tag;
             Manager.Homeopathe = (DoctorManager)btn_Homeopathe.Tag;
-        }
-
-        private void ShowDoctor(Button _Button, DoctorManager _Doctor)
-        {
-            _Button.Tag = _Doctor;
-            _Button.Text = _Doctor.ToString();
         }
         #endregion
 
