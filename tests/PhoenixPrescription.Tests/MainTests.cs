@@ -90,6 +90,10 @@ namespace PhoenixPrescription.Tests
         public void ModifyPrescriptionStoresTheRemark()
         {
             Prescribe("Matin");
+            Grid.ClearSelection();
+            Rectangle vRow = Grid.GetRowDisplayRectangle(0, false);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, vRow.X + 5, vRow.Y + 5, 0) });
+            Assert.True(Grid.Rows[0].Selected);
             string vTitle = null;
             Helper.Answer<fr_PrescriptionManager>(f =>
             {

@@ -315,7 +315,7 @@ namespace PhoenixPrescription.GUI
 
                     if (vInfo.RowIndex > -1)
                     {
-                        dgv_Prescription.SelectedRows[0].Selected = false;
+                        dgv_Prescription.ClearSelection();
                         dgv_Prescription.Rows[vInfo.RowIndex].Selected = true;
                     }
                 }
