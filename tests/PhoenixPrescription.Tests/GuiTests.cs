@@ -39,7 +39,7 @@ namespace PhoenixPrescription.Tests
         public void MutuelleIsAddedFromItsSeekerAndDeletedReadOnly()
         {
             Helper.NewDataBase();
-            Helper.Answer<fr_MutuelleSeeker>(f => f.btn_AddReputation.PerformClick());
+            Helper.Answer<fr_MutuelleSeeker>(f => f.btn_AddMutuelle.PerformClick());
             string vRefusal = null;
             Helper.Answer<fr_MutuelleManager>(f =>
             {

@@ -403,7 +403,7 @@ namespace PhoenixPrescription.GUI
             {
                 PhoenixDLL.GUI.Seekers.fr_MutuelleSeeker vSeeker = new PhoenixDLL.GUI.Seekers.fr_MutuelleSeeker();
                 vSeeker.Text = "Recherche d'une mutuelle...";
-                vSeeker.btn_AddReputation.Visible = false;
+                vSeeker.btn_AddMutuelle.Visible = false;
                 DialogResult vResult = vSeeker.ShowDialog();
 
                 if (vResult == DialogResult.OK)

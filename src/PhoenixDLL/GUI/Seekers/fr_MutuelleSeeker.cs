@@ -17,7 +17,7 @@ namespace PhoenixDLL.GUI.Seekers
 
         #region Events
 
-        private void Click_AddReputation(object sender, EventArgs e)
+        private void Click_AddMutuelle(object sender, EventArgs e)
         {
             fr_MutuelleManager vManager = new fr_MutuelleManager();
             vManager.Manager = new MutuelleManager();
