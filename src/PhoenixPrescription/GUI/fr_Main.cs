@@ -176,7 +176,6 @@ namespace PhoenixPrescription.GUI
             if (dgv_Prescription.Rows.Count < 1 || dgv_Prescription.SelectedRows.Count < 1) return;
 
             int tIndex = dgv_Prescription.SelectedRows[0].Index;
-            PrescriptionManager vManager = vPrescriptionList[tIndex];
 
             DialogResult vResult = MessageBox.Show("Voulez-vous supprimer cette prescription?\r\n" + vPrescriptionList[tIndex].ToString(), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (vResult == System.Windows.Forms.DialogResult.Yes)
@@ -184,7 +183,7 @@ namespace PhoenixPrescription.GUI
 
                 dgv_Prescription.DataSource = null;
 
-                int vResultDel = vPrescriptionList[tIndex].Delete();
+                vPrescriptionList[tIndex].Delete();
                 vPrescriptionList.RemoveAt(tIndex);
 
                 dgv_Prescription.DataSource = vPrescriptionList;
