@@ -122,16 +122,26 @@ namespace PhoenixPrescription.Tests
         [Fact]
         public void HistoryDeletionReachesTheMainList()
         {
+            PatientManager vOther = new PatientManager { Name = "Petit" };
+            vOther.Add();
+            new PrescriptionManager { PatientManager = vOther, DrugsManager = DrugsManager.GetList("").First(), Date = DateTime.Today, Remark = "Soir" }.Add();
             Prescribe("Matin");
-            Helper.Choose<fr_PatientSeeker>();
-            Helper.Answer<fr_HistoriquePatient>(f =>
+            Action<string> vDeleteFirst = _Name =>
             {
-                Helper.Click(f, "btn_Delete");
-                Helper.Click(f, "btn_Close");
-            });
-            Helper.Answer<Form>(f => f.DialogResult = DialogResult.Yes);
-            Helper.Click(vMain, "tsb_History");
+                Helper.Choose<fr_PatientSeeker>(_Name);
+                Helper.Answer<fr_HistoriquePatient>(f =>
+                {
+                    Helper.Click(f, "btn_Delete");
+                    Helper.Click(f, "btn_Close");
+                });
+                Helper.Answer<Form>(f => f.DialogResult = DialogResult.Yes);
+                Helper.Click(vMain, "tsb_History");
+            };
 
+            vDeleteFirst("Petit");
+            Assert.Equal(1, Grid.Rows.Count);
+            Assert.Equal("Total des prescriptions: 1", Text("lbl_Prescriptions"));
+            vDeleteFirst("Durand");
             Assert.Null(Grid.DataSource);
             Assert.Equal("Total des prescriptions: 0", Text("lbl_Prescriptions"));
         }

@@ -249,7 +249,7 @@ namespace PhoenixPrescription.GUI
                     dgv_Prescription.DataSource = null;
                 }
 
-                int vCount = this.CountPrescriptions(vSeeker.SelectedItem);
+                int vCount = this.CountPrescriptions(vPatientManager);
                 lbl_Prescriptions.Text = "Total des prescriptions: " + vCount;
             }
         }
