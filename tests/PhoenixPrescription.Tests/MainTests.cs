@@ -157,19 +157,34 @@ namespace PhoenixPrescription.Tests
 
             Assert.True(vShown);
             Assert.EndsWith("\n\nMadame Durand Marie", vPrint.Header);
+            Assert.Equal(new[] { 4 }, PrintedLines(vPrint));
+
+            // A list longer than a page goes on over further pages, each with the header, and none is lost.
+            vPrint.PrescriptionList = Enumerable.Repeat(vPrint.PrescriptionList[0], 40).ToList();
+            int[] vPages = PrintedLines(vPrint);
+            Assert.True(vPages.Length > 1);
+            Assert.Equal(2 * vPages.Length + 2 * 40, vPages.Sum());
+        }
+
+        // The lines of text on each page that the print draws.
+        static int[] PrintedLines(PrescriptionPrint _Print)
+        {
             PreviewPrintController vController = new PreviewPrintController();
-            vPrint.Document.PrintController = vController;
-            vPrint.Document.Print();
-            Bitmap vPage = (Bitmap)vController.GetPreviewPageInfo()[0].Image;
-            int vLines = 0;
-            bool vInk = false;
-            for (int y = 0; y < vPage.Height; y++)
+            _Print.Document.PrintController = vController;
+            _Print.Document.Print();
+            return vController.GetPreviewPageInfo().Select(p =>
             {
-                bool vRowInk = Enumerable.Range(0, vPage.Width).Any(x => vPage.GetPixel(x, y).GetBrightness() < 0.5);
-                if (vRowInk && !vInk) vLines++;
-                vInk = vRowInk;
-            }
-            Assert.Equal(4, vLines);
+                Bitmap vPage = (Bitmap)p.Image;
+                int vLines = 0;
+                bool vInk = false;
+                for (int y = 0; y < vPage.Height; y++)
+                {
+                    bool vRowInk = Enumerable.Range(0, vPage.Width).Any(x => vPage.GetPixel(x, y).GetBrightness() < 0.5);
+                    if (vRowInk && !vInk) vLines++;
+                    vInk = vRowInk;
+                }
+                return vLines;
+            }).ToArray();
         }
 
         [Fact]

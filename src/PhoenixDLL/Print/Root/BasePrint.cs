@@ -28,13 +28,14 @@ namespace PhoenixDLL.Print.Root
             float vHeight = e.Graphics.MeasureString(Header, vHeaderFont, (int)vBounds.Width).Height + 30;
             vBounds.Y += vHeight;
             vBounds.Height -= vHeight;
-            PrintBody(e.Graphics, vBounds);
+            e.HasMorePages = PrintBody(e.Graphics, vBounds);
         }
         #endregion
 
         #region Methods
 
-        protected abstract void PrintBody(Graphics _Graphics, RectangleF _Bounds);
+        // Prints the body in _Bounds; true when some of it is left for a next page.
+        protected abstract bool PrintBody(Graphics _Graphics, RectangleF _Bounds);
         #endregion
 
         #region Properties
