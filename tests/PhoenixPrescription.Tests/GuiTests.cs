@@ -41,8 +41,10 @@ namespace PhoenixPrescription.Tests
             Helper.NewDataBase();
             Helper.Answer<fr_MutuelleSeeker>(f => f.btn_AddMutuelle.PerformClick());
             string vRefusal = null;
+            Form vAdding = null;
             Helper.Answer<fr_MutuelleManager>(f =>
             {
+                vAdding = f;
                 Helper.Click(f, "btn_OK");
                 Helper.Get<TextBox>(f, "tb_Name").Text = "Harmonie";
                 Helper.Click(f, "btn_OK");
@@ -53,6 +55,7 @@ namespace PhoenixPrescription.Tests
             Assert.Equal(DialogResult.OK, vSeeker.ShowDialog());
             Assert.Equal("Harmonie", vSeeker.SelectedItem.Name);
             Assert.Equal("Erreur", vRefusal);
+            Assert.True(vAdding.IsDisposed);
 
             bool vReadOnly = false;
             fr_MutuelleManager vForm = new fr_MutuelleManager { Manager = vSeeker.SelectedItem, Use = Use.Suppression };

@@ -102,6 +102,12 @@ namespace PhoenixPrescription.Tests
             Assert.Empty(_Names());
         }
 
+        // The dialog that was answered last.
+        public static Form LastAnswered
+        {
+            get { return vLast; }
+        }
+
         static Queue<KeyValuePair<Type, Action<Form>>> vAnswers = new Queue<KeyValuePair<Type, Action<Form>>>();
         static Form vLast;
     }

@@ -256,6 +256,7 @@ namespace PhoenixPrescription.Tests
         [Fact]
         public void ManagePatients()
         {
+            Form vSeeker = null;
             Helper.AddModifyDelete<fr_PatientSeeker>(vMain, "tsmi_AddPatient", "tsmi_ModifyPatient", null,
                 () => PatientManager.GetList("").Where(p => p.IDPatient != vPatient.IDPatient).Select(p => p.Name),
                 f =>
@@ -265,25 +266,30 @@ namespace PhoenixPrescription.Tests
                     Helper.Click(f, "btn_MedecinTraitant");
                     Helper.Answer<fr_DoctorSeeker>(s => s.btn_NoneDoctor.PerformClick());
                     Helper.Click(f, "btn_Homeopathe");
+                    vSeeker = Helper.LastAnswered;
                 });
             PatientManager vAdded = PatientManager.GetList("Beta").Single();
 
             Assert.Equal(Sex.Women, vAdded.Sex);
             Assert.Equal("Martin Paul", vAdded.MedecinTraitant.ToString());
             Assert.True(vAdded.Homeopathe.Empty);
+            Assert.True(vSeeker.IsDisposed);
         }
 
         [Fact]
         public void ManageDrugs()
         {
             new DrugsTypeManager { Name = "Granules" }.Add();
+            Form vSeeker = null;
             Helper.AddModifyDelete<fr_DrugsSeeker>(vMain, "tsmi_AddDrug", "tsMenu_ModifyDrug", "tsmi_DelDrug",
                 () => DrugsManager.GetList("").Where(d => d.DrugsType.Name == "Granules").Select(d => d.Name),
                 f =>
                 {
                     Helper.Choose<fr_DrugsTypeSeeker>();
                     Helper.Click(f, "btn_DrugsType");
+                    vSeeker = Helper.LastAnswered;
                 });
+            Assert.True(vSeeker.IsDisposed);
         }
 
         [Fact]

@@ -19,10 +19,12 @@ namespace PhoenixDLL.GUI.Managers
 
         private void Click_DrugsType(object sender, EventArgs e)
         {
-            fr_DrugsTypeSeeker vSeeker = new fr_DrugsTypeSeeker();
-            if (vSeeker.ShowDialog() != DialogResult.OK) return;
+            using (fr_DrugsTypeSeeker vSeeker = new fr_DrugsTypeSeeker())
+            {
+                if (vSeeker.ShowDialog() != DialogResult.OK) return;
 
-            ShowChoice(btn_DrugsType, vSeeker.SelectedItem);
+                ShowChoice(btn_DrugsType, vSeeker.SelectedItem);
+            }
         }
         #endregion
 

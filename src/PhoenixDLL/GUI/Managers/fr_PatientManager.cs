@@ -21,10 +21,12 @@ namespace PhoenixDLL.GUI.Managers
 
         private void Click_Doctor(object sender, EventArgs e)
         {
-            fr_DoctorSeeker vSeeker = new fr_DoctorSeeker();
-            if (vSeeker.ShowDialog() != DialogResult.OK) return;
+            using (fr_DoctorSeeker vSeeker = new fr_DoctorSeeker())
+            {
+                if (vSeeker.ShowDialog() != DialogResult.OK) return;
 
-            ShowChoice((Button)sender, vSeeker.SelectedItem);
+                ShowChoice((Button)sender, vSeeker.SelectedItem);
+            }
         }
         #endregion
 

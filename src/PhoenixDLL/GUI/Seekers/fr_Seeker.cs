@@ -60,7 +60,9 @@ namespace PhoenixDLL.GUI.Seekers
 
         protected void ShowAdded(Form _ManagerForm, NameManager _Item)
         {
-            if (_ManagerForm.ShowDialog() != DialogResult.OK) return;
+            DialogResult vResult = _ManagerForm.ShowDialog();
+            _ManagerForm.Dispose();
+            if (vResult != DialogResult.OK) return;
 
             tb_Search.Text = _Item.Name;
             RefreshList();
